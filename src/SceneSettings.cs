@@ -18,7 +18,7 @@ namespace EOL
         public String heightmapTexture2 = "";
         public String heightmapTexture3 = "";
 
-        public Vector3 heightmapScale = new Vector3(1, 1, 1);
+        public Vector3 heightmapScale = Vector3.One;
         public Vector3 heightmapPosition = new Vector3(0, -35, -128);
         public Vector4 heightmapTextureWeight = new Vector4(0, 12, 20, 30);
 
@@ -28,7 +28,7 @@ namespace EOL
         public Vector4 dullColour = new Vector4(.3f, .3f, .5f, 1);
 
         public bool hasLensFlare = false;
-        public Vector3 lensFlareDirection = new Vector3(0, 0, 0);
+        public Vector3 lensFlareDirection = Vector3.Zero;
         public float lensFlareScale = 6.25f;
 
         public bool hasBloom = false;
